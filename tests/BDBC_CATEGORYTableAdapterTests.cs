@@ -19,6 +19,10 @@ namespace DataAccess.Tests {
         
         public BDBC_CATEGORYTableAdapterTests() {
             File.Delete("APOLO");
+            CreateTable();
+        }
+        
+        private static void CreateTable() {
             using (OracleConnection connection = new OracleConnection("DATA SOURCE=APOLO;USER ID=SETDOM")) {
                 connection.Open();
                 DbCommand command = connection.CreateCommand();
@@ -74,6 +78,17 @@ namespace DataAccess.Tests {
             this.InsertFoodAndDrinks();
             Assert.ThrowsAny<DbException>(() => this.adapter.Insert(1, 30, null, "Again", null, null, null, null, null));
             Assert.Equal("Food", this.adapter.GetData().Rows.Find(1m)["TEXT"]);
+        }
+        
+        [Fact]
+        public void Insert_works_again_once_the_database_file_can_be_opened() {
+            File.Delete("APOLO");
+            Directory.CreateDirectory("APOLO");
+            Assert.ThrowsAny<DbException>(() => this.adapter.Insert(1, 10, null, "Food", null, null, null, null, null));
+            Directory.Delete("APOLO");
+            CreateTable();
+            Assert.Equal(1, this.adapter.Insert(1, 10, null, "Food", null, null, null, null, null));
+            Assert.Equal(new[] { 1m }, Ids(this.adapter.GetData()));
         }
         
         [Fact]

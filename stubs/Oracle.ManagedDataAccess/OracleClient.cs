@@ -59,15 +59,17 @@ namespace Oracle.ManagedDataAccess.Client {
         }
         
         // The SQLite connection's own main database is an empty one in memory. Pooling is off, so
-        // Close lets go of the file and the next Open attaches it anew.
+        // Close lets go of the file and the next Open attaches it anew. The connection counts as
+        // open only once the file is attached, so an Open that fails leaves it closed.
         public override void Open() {
-            this._sqlite = new global::Microsoft.Data.Sqlite.SqliteConnection("Data Source=:memory:;Pooling=False");
-            this._sqlite.Open();
-            using (global::Microsoft.Data.Sqlite.SqliteCommand attach = this._sqlite.CreateCommand()) {
+            global::Microsoft.Data.Sqlite.SqliteConnection sqlite = new global::Microsoft.Data.Sqlite.SqliteConnection("Data Source=:memory:;Pooling=False");
+            sqlite.Open();
+            using (global::Microsoft.Data.Sqlite.SqliteCommand attach = sqlite.CreateCommand()) {
                 attach.CommandText = "ATTACH DATABASE $file AS \"" + this.Database + "\"";
                 attach.Parameters.AddWithValue("$file", this.DataSource);
                 attach.ExecuteNonQuery();
             }
+            this._sqlite = sqlite;
         }
         
         public override void Close() {
